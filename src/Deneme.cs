@@ -17,7 +17,7 @@ public class Deneme : MonoBehaviour
 
     private void OnTriggerEnter(Collider other)
     {
-        if (Yer.gameObject.tag == "Kub")
+        if (other.gameObject.tag == "Kub")
         {
             Destroy(other.gameObject);
             // Nothing stops the balance from going negative.
