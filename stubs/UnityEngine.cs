@@ -17,7 +17,7 @@ namespace UnityEngine {
 
 	public class MonoBehaviour {
 		public static void Destroy(GameObject obj) => obj.SetActive(false);
-		public void SendMessage(string methodName, params object[] args) => GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, args);
+		public void SendMessage(string methodName, params object[] args) => GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, args);
 	}
 
 	public static class PlayerPrefs {
