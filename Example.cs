@@ -15,6 +15,7 @@ public static class Example {
 		reklam.SendMessage("Start");
 		for (Time.time = 0; Time.time <= 6; Time.time++)
 			reklam.SendMessage("Update");
+		reklam.SendMessage("OnDestroy");
 
 		new oyunScript().StartGame();
 		Console.WriteLine(Application.loadedLevelName);

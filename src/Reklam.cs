@@ -35,4 +35,8 @@ public class Reklam : MonoBehaviour {
             }
         }
 	}
+
+	void OnDestroy () {
+		reklamObjesi.Destroy();
+	}
 }

@@ -15,5 +15,6 @@ namespace GoogleMobileAds.Api {
 		public void LoadAd(AdRequest request) => Console.WriteLine("Banner loaded");
 		public void Show() => Console.WriteLine("Banner shown");
 		public void Hide() => Console.WriteLine("Banner hidden");
+		public void Destroy() => Console.WriteLine("Banner destroyed");
 	}
 }

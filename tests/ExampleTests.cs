@@ -14,7 +14,7 @@ public class ExampleTests {
 	public void CubesCostTheSavedBalanceAndShowThePanel() => Assert.Contains("50 True", Lines);
 
 	[Fact]
-	public void BannerIsLoadedShownThenHidden() => Assert.Equal(new[] { "Banner loaded", "Banner shown", "Banner hidden" }, Lines.Where(line => line.StartsWith("Banner")));
+	public void BannerIsLoadedShownHiddenThenDestroyed() => Assert.Equal(new[] { "Banner loaded", "Banner shown", "Banner hidden", "Banner destroyed" }, Lines.Where(line => line.StartsWith("Banner")));
 
 	[Fact]
 	public void StartGameLoadsMainMenu() => Assert.Contains("Main Menu", Lines);
